@@ -75,6 +75,7 @@ namespace Mqtt_AGI
         {
             try
             {
+                if (e.Topic == "xyz_topic_parameter") { calc_xyz(Encoding.Default.GetString(e.Message).Split(';')); return; }
                 TDSCmd cmd = TDSCmd.Parser.ParseFrom(e.Message);
                 Console.WriteLine("收到消息 反序列化:" + cmd + "\r\n");
                 foreach (Any any in cmd.Parameters)
@@ -500,6 +501,7 @@ namespace Mqtt_AGI
                             string lat2 = lat.ToString("0.00");
 
                             string log2 = log.ToString("0.00");
+                            CalcReportRetMsg.Xxds.Add(new Xxd { Dt = ti, Lon = log, Lat = lat, Height = alt });
                         }
                     }
                     CalcReportRetMsg.Tasks.Add(task);

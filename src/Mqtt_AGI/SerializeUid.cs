@@ -3,7 +3,6 @@
  * slash-separated topic paths for addressing.
  */
 using System;
-using uMQTT_AGI;
 
 namespace Mqtt_AGI
 {
