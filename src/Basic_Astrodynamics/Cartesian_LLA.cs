@@ -12,14 +12,11 @@ namespace Basic_Astrodynamics
             double p = Math.Sqrt(r[0] * r[0] + r[1] * r[1]);
             double latitude = Math.Atan2(r[2], p * (1 - Facility.Eccentricity_Squared));
             for (int i = 0; i < 10; i++)
-            {
-                double n = Facility.Equatorial_Radius_Metre / Math.Sqrt(1 - Facility.Eccentricity_Squared * Math.Pow(Math.Sin(latitude), 2));
-                latitude = Math.Atan2(r[2] + Facility.Eccentricity_Squared * n * Math.Sin(latitude), p);
-            }
+                latitude = Math.Atan2(r[2] + Facility.Eccentricity_Squared * Facility.Prime_Vertical_Radius_Metre(latitude) * Math.Sin(latitude), p);
             Latitude_Rad = latitude;
             Longitude_Rad = Math.Atan2(r[1], r[0]);
             Altitude_Metre = p * Math.Cos(latitude) + r[2] * Math.Sin(latitude)
-                - Facility.Equatorial_Radius_Metre * Math.Sqrt(1 - Facility.Eccentricity_Squared * Math.Pow(Math.Sin(latitude), 2));
+                - Facility.Equatorial_Radius_Metre * Facility.Equatorial_Radius_Metre / Facility.Prime_Vertical_Radius_Metre(latitude);
         }
 
         public DateTime DateTime_UTCG { get; }

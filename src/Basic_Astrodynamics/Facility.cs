@@ -14,13 +14,18 @@ namespace Basic_Astrodynamics
         {
             this.latitude_Rad = latitude_Rad;
             this.longitude_Rad = longitude_Rad;
-            double n = Equatorial_Radius_Metre / Math.Sqrt(1 - Eccentricity_Squared * Math.Pow(Math.Sin(latitude_Rad), 2));
+            double n = Prime_Vertical_Radius_Metre(latitude_Rad);
             position = new double[]
             {
                 (n + altitude_Metre) * Math.Cos(latitude_Rad) * Math.Cos(longitude_Rad),
                 (n + altitude_Metre) * Math.Cos(latitude_Rad) * Math.Sin(longitude_Rad),
                 (n * (1 - Eccentricity_Squared) + altitude_Metre) * Math.Sin(latitude_Rad),
             };
+        }
+
+        internal static double Prime_Vertical_Radius_Metre(double latitude_Rad)
+        {
+            return Equatorial_Radius_Metre / Math.Sqrt(1 - Eccentricity_Squared * Math.Pow(Math.Sin(latitude_Rad), 2));
         }
 
         /// <summary>Azimuth (from north through east, 0..2 pi), elevation (rad) and range (m).</summary>

@@ -24,9 +24,10 @@ namespace Basic_Astrodynamics
         public void Propagator_Fixed()
         {
             PropagatorPoint point = new Sgp4Propagator(new TwoLineElementSet(tle.Line1 + "\n" + tle.Line2)).CreatePoint();
-            for (int k = 0; start.Utc.AddSeconds(k * step.TotalSeconds) <= stop.Utc; k++)
+            for (int k = 0; ; k++)
             {
                 JulianDate date = new JulianDate(start.Utc.AddSeconds(k * step.TotalSeconds));
+                if (date.Utc > stop.Utc) break;
                 double[] r = point.Evaluate(date);
                 Detail_Dot_Fixed.Xyz_List.Add(new Xyz_Dot { Mjd_UTCG = Time.DateTime2ModifiedJulianDate(date.Utc), X_Metre = r[0], Y_Metre = r[1], Z_Metre = r[2] });
             }

@@ -5,13 +5,11 @@ namespace Basic_Astrodynamics
     {
         public TLE(string name, string line1, string line2)
         {
-            Name = name;
             Line1 = line1;
             Line2 = line2;
             Satellite_Catalog_Number = int.Parse(line1.Substring(2, 5));
         }
 
-        public string Name { get; }
         public string Line1 { get; }
         public string Line2 { get; }
         public int Satellite_Catalog_Number { get; }
