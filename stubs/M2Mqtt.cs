@@ -2,7 +2,7 @@
  * Stand-in for the M2Mqtt client library (uPLibrary.Networking.M2Mqtt), which no registry here
  * serves: only the members that Program.cs calls, speaking MQTT 3.1.1 over TCP without TLS.
  * It publishes at QoS 0, acknowledges QoS 1 and 2 deliveries, raises ConnectionClosed once when
- * a connection drops, and drops a publish while the connection is down.
+ * a connection drops, and throws on a publish while the connection is down.
  */
 using System;
 using System.IO;
@@ -86,7 +86,7 @@ namespace uPLibrary.Networking.M2Mqtt
 
         public void Publish(string topic, byte[] message)
         {
-            if (!connected) return;
+            if (!connected) throw new IOException("MQTT connection is down");
             MemoryStream body = new MemoryStream();
             WriteString(body, topic);
             body.Write(message, 0, message.Length);

@@ -25,7 +25,7 @@ namespace Basic_Astrodynamics
                 kepler[3], kepler[4], kepler[2] * 1e7, kepler[5], kepler[7], revolutions_Per_Day, kepler[6]));
         }
 
-        private static string Checksum(string line)
+        internal static string Checksum(string line)
         {
             int sum = 0;
             foreach (char c in line)

@@ -67,7 +67,15 @@ namespace Mqtt_AGI
                 };
                 Any any = Any.Pack(hbt);
                 tdscmd.Parameters.Add(any);
-                client.Publish(SerializeUid.SerilizeTopic(LevelTopic, systemID.OAM), tdscmd.ToByteArray());
+                try
+                {
+                    client.Publish(SerializeUid.SerilizeTopic(LevelTopic, systemID.OAM), tdscmd.ToByteArray());
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex.Message);
+                    Console.WriteLine("heart_thread异常");
+                }
                 System.Threading.Thread.Sleep(10000);
             }
         }
@@ -161,6 +169,7 @@ namespace Mqtt_AGI
                 Thread thr = new System.Threading.Thread(heart_thread);
                 thr.Start();
                 Console.WriteLine("Heart thread start");
+                if (!client.IsConnected) client_MqttConnectionClosed(client, EventArgs.Empty);
             }
             catch (Exception ex)
             {
@@ -222,6 +231,8 @@ namespace Mqtt_AGI
 
             tle_line_two = tle_line_two.Remove(2, 5);
             tle_line_two = tle_line_two.Insert(2, norad_catalog_number);
+            tle_line_one = TLE_Computer.Checksum(tle_line_one.Remove(68));
+            tle_line_two = TLE_Computer.Checksum(tle_line_two.Remove(68));
 
             CalcTleRet CalcTleRetMsg = new CalcTleRet();
 
@@ -475,6 +486,7 @@ namespace Mqtt_AGI
                         catch (Exception ex)
                         {
                             Console.WriteLine(ex.Message);
+                            CalcReportRetMsg.Tasks.Add(task);
                             continue;
                         }
 

@@ -14,9 +14,9 @@ using uPLibrary.Networking.M2Mqtt.Messages;
 namespace Mqtt_AGI.Tests
 {
     /// <summary>
-    /// A mosquitto of its own on a free port, the built program in a folder of its own with a
-    /// config.ini for that port (levels 1, 2, 3 unless told otherwise), and a client that hears
-    /// the SERVER, OAM and xyz response topics.
+    /// A mosquitto of its own on a free port (started before the program unless told otherwise),
+    /// the built program in a folder of its own with a config.ini for that port (levels 1, 2, 3
+    /// unless told otherwise), and a client that hears the SERVER, OAM and xyz response topics.
     /// </summary>
     public sealed class ProgramHost : IDisposable
     {
@@ -30,16 +30,15 @@ namespace Mqtt_AGI.Tests
 
         public ProgramHost() : this("1") { }
 
-        internal ProgramHost(string level1)
+        internal ProgramHost(string level1, bool brokerFirst = true)
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            StartBroker();
             client = new MqttClient("127.0.0.1", port, false, null, null, MqttSslProtocols.None);
             client.MqttMsgPublishReceived += (sender, e) => received.Add(e);
-            ConnectClient();
+            if (brokerFirst) StartBroker();
 
             Directory.CreateDirectory(folder);
             foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
@@ -104,10 +103,10 @@ namespace Mqtt_AGI.Tests
             broker.Kill();
             broker.WaitForExit();
             StartBroker();
-            ConnectClient();
         }
 
-        private void StartBroker()
+        /// <summary>Starts the mosquitto and connects the client to it.</summary>
+        public void StartBroker()
         {
             broker = Process.Start(new ProcessStartInfo("mosquitto", "-p " + port) { UseShellExecute = false, RedirectStandardError = true });
             broker.BeginErrorReadLine();
@@ -116,13 +115,14 @@ namespace Mqtt_AGI.Tests
                 try
                 {
                     new TcpClient("127.0.0.1", port).Close();
-                    return;
+                    break;
                 }
                 catch (SocketException) when (i < 100)
                 {
                     Thread.Sleep(100);
                 }
             }
+            ConnectClient();
         }
 
         private void ConnectClient()

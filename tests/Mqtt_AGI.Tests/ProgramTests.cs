@@ -49,15 +49,15 @@ namespace Mqtt_AGI.Tests
         {
             host.Request(IID.AgiTle, new CalcTleReq
             {
-                NoradID = 25544, NoradName = "ISS", Year = 2026, Month = 12, Day = 18, Hour = 12,
+                NoradID = 43013, NoradName = "ISS", Year = 2026, Month = 12, Day = 18, Hour = 12,
                 A = 6778, Ee = 0.0012345f, I = 51.6f, Raan = 10, Arc = 20, M = 30,
             });
             TDSCmd cmd = host.Next("/1/2/3/1", IID.AgiTleRespond);
             Assert.Equal(ServerSuid, cmd.DstSuid);
             CalcTleRet tle = cmd.Parameters.Single().Unpack<CalcTleRet>();
             Assert.Equal("ISS", tle.Line0);
-            Assert.Equal(Line1.Substring(0, 68), tle.Line1.Substring(0, 68));
-            Assert.Equal(Line2.Substring(0, 63), tle.Line2.Substring(0, 63));
+            Assert.Equal("1 43013U          26352.50000000  .00000000  00000-0  00000-0 0  9994", tle.Line1);
+            Assert.Equal("2 43013  51.6000  10.0000 0012345  20.0000  30.0000 15.55787992    04", tle.Line2);
         }
 
         [Fact]
@@ -131,6 +131,16 @@ namespace Mqtt_AGI.Tests
                 host.Request(IID.AgiTle, new CalcTleReq { NoradName = "again", Year = 2026, Month = 1, Day = 1, A = 7000 });
                 Assert.Equal("again", host.Next("/1/2/3/1", IID.AgiTleRespond).Parameters.Single().Unpack<CalcTleRet>().Line0);
                 Assert.Contains("断线重连...", host.Output);
+            }
+        }
+
+        [Fact]
+        public void ConnectsWhenTheBrokerIsDownAtStart()
+        {
+            using (ProgramHost host = new ProgramHost("1", false))
+            {
+                host.StartBroker();
+                Assert.True(host.Next("/1/2/3/5", IID.OamHeartBeatRx) != null, host.Output);
             }
         }
     }
