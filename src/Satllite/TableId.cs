@@ -6,8 +6,7 @@
 using Google.Protobuf.Reflection;
 using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
-using refs_1 = global::System.Collections.Generic;
-using gio_1 = global::System.IO;
+using scg = global::System.Collections.Generic;
 
 namespace Satllite {
    namespace Protobuf {
