@@ -20,7 +20,7 @@ namespace Mqtt_AGI
 
         public static string Serilize_Init_Level_Topic(UInt32 level1, UInt32 level2, UInt32 level3)
         {
-            return "/"+Convert.ToUInt32(level1.ToString())+"/"+Convert.ToUInt32(level2.ToString())+"/"+Convert.ToUInt32(level3.ToString());
+            return "/"+level1+"/"+level2+"/"+level3;
         }
 
         public static string SerilizeTopic(string level_uid, systemID system)
@@ -32,7 +32,7 @@ namespace Mqtt_AGI
         {
             // Parses level_uid as base 2 and ORs the system code in starting at bit 16, below the
             // level bits.
-            return Convert.ToString((UInt32)((Convert.ToUInt32(level_uid,2) | ((int)system << 16))), 2).PadLeft(32, '0');
+            return Convert.ToString(Convert.ToUInt32(level_uid,2) | ((int)system << 16), 2).PadLeft(32, '0');
         }
     }
 }
