@@ -266,24 +266,23 @@ namespace Mqtt_AGI
                 d[i] = Convert.ToDouble(args[i]);
             }
 
-            double[] xyz = new double[3];
-            double[] v = new double[3];
-            double[] LLH = new double[7];
+            double[] aer = new double[3];
+            double[] station = new double[3];
+            double[] state = new double[7];
             for (int i = 0; i < 7; i++)
-                LLH[i] = d[i];
-            v[0] = d[7] * Math.PI / 180;
-            v[1] = d[8] * Math.PI / 180;
-            v[2] = d[9];
+                state[i] = d[i];
+            station[0] = d[7] * Math.PI / 180;
+            station[1] = d[8] * Math.PI / 180;
+            station[2] = d[9];
 
             double x_time = d[10];
 
-            Basic_Astrodynamics.Forecast.Xyz2Aer(LLH, v, x_time, ref xyz);
+            Basic_Astrodynamics.Forecast.Xyz2Aer(state, station, x_time, ref aer);
 
-            xyz[0] *= 180 / Math.PI;
-            xyz[1] *= 180 / Math.PI;
-            xyz[2] = xyz[2];
+            aer[0] *= 180 / Math.PI;
+            aer[1] *= 180 / Math.PI;
 
-            string msg = xyz[0].ToString() + ";" + xyz[1].ToString() + ";" + xyz[2].ToString();
+            string msg = aer[0].ToString() + ";" + aer[1].ToString() + ";" + aer[2].ToString();
             client.Publish("xyz_topic_response", Encoding.Default.GetBytes(msg));
         }
 
