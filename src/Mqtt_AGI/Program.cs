@@ -301,14 +301,14 @@ namespace Mqtt_AGI
                     return;
                 }
             }
-            double start_mju = 0, end_mju = 0, latitude, longitude, altitude, elevation, dt;
+            double start_mjd = 0, end_mjd = 0, latitude, longitude, altitude, slice, dt;
 
             DateTime sj = DateTime.ParseExact(args[0], "yyyy-MM-dd HH:mm:ss", null);
             DateTime sj2 = DateTime.ParseExact(args[1], "yyyy-MM-dd HH:mm:ss", null);
 
-            start_mju = Basic_Astrodynamics.Time.DateTime2ModifiedJulianDate(sj);
+            start_mjd = Basic_Astrodynamics.Time.DateTime2ModifiedJulianDate(sj);
 
-            end_mju = Basic_Astrodynamics.Time.DateTime2ModifiedJulianDate(sj2);
+            end_mjd = Basic_Astrodynamics.Time.DateTime2ModifiedJulianDate(sj2);
 
             latitude = Convert.ToDouble(args[2]);
 
@@ -316,14 +316,14 @@ namespace Mqtt_AGI
 
             altitude = Convert.ToDouble(args[4]);
 
-            elevation = Convert.ToDouble(args[5]);
+            slice = Convert.ToDouble(args[5]);
 
-            int step = Convert.ToInt32(elevation * 1000);
+            int step = Convert.ToInt32(slice * 1000);
 
-            double[] LLH = new double[6];
+            double[] limits = new double[6];
 
             for (int i = 0; i < 6; i++)
-                LLH[i] = Convert.ToDouble(args[i + 6]);
+                limits[i] = Convert.ToDouble(args[i + 6]);
 
             dt = Convert.ToDouble(args[12]);
 
@@ -341,13 +341,13 @@ namespace Mqtt_AGI
             try
             {
                 Sgp4Propagator p = new Sgp4Propagator(new TwoLineElementSet(tle_1 + "\n" + tle_2));
-                PropagatorPoint mie = p.CreatePoint();
+                PropagatorPoint point = p.CreatePoint();
                 TLE tletemp = new TLE(args[14], tle_1, tle_2);
                 //设定测站计算时间间隔   
                 JulianDate starttime = new JulianDate(sj);
                 JulianDate stoptime = new JulianDate(sj2);
-                AGI.Foundation.Time.Duration d = new AGI.Foundation.Time.Duration(0, elevation);
-                Forecast_AGI forecast_AGI = new Forecast_AGI(zhandian, tletemp, LLH, starttime, stoptime, d);
+                AGI.Foundation.Time.Duration d = new AGI.Foundation.Time.Duration(0, slice);
+                Forecast_AGI forecast_AGI = new Forecast_AGI(zhandian, tletemp, limits, starttime, stoptime, d);
                 try
                 {
                     forecast_AGI.Forecast_AGI_Aer();
@@ -369,8 +369,7 @@ namespace Mqtt_AGI
                 Console.WriteLine("产生圈次任务总数：" + Arc_List.Count());
                 for (int i = 0; i < Arc_List.Count(); i++)
                 {
-                    Aer_List_Facility_Arc temparc = new Aer_List_Facility_Arc();
-                    temparc = Arc_List[i];
+                    Aer_List_Facility_Arc temparc = Arc_List[i];
                     System.DateTime time = DateTime.Now;
                     if (i > 0 && temparc.Satellite_Catalog_Number == Arc_List[i - 1].Satellite_Catalog_Number)
                         times++;
